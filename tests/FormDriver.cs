@@ -64,7 +64,7 @@ namespace WordFlash_2008_Mobile.Tests
                 {
                     ComboBox tName = tControls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1);
                     tName.Text = Files.Count > 0 ? Files.Dequeue() : "";
-                    tButton = tName.Text == "" ? "Cancel" : d.Text;
+                    tButton = tName.Text == "" ? "Cancel" : tControls.Any(c => c.Text == "Save") ? "Save" : "Open";
                 }
                 ((Button)tControls.First(c => c is Button && c.Text == tButton)).PerformClick();
             }
@@ -134,6 +134,20 @@ namespace WordFlash_2008_Mobile.Tests
                 tRows.Add(string.Join("|", Enumerable.Range(0, 8).Select(j => tGrid[i, j].ToString())));
             }
             return tRows;
+        }
+
+        // List tab: double-clicks the header of a row, with the mouse messages a real double-click sends.
+        public void DoubleClickRowHeader(int tRow)
+        {
+            DataGrid tGrid = Get<DataGrid>("dgWordList");
+            System.Drawing.Rectangle tCell = tGrid.GetCellBounds(tRow, 0);
+            IntPtr tPoint = (IntPtr)(((tCell.Top + tCell.Height / 2) << 16) | (tGrid.RowHeaderWidth / 2));
+            MethodInfo tWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int tMsg in new[] { 0x201, 0x202, 0x203, 0x202 })   // button down, up, double-click, up
+            {
+                tWndProc.Invoke(tGrid, new object[] { Message.Create(tGrid.Handle, tMsg, (IntPtr)(tMsg == 0x202 ? 0 : 1), tPoint) });
+            }
+            Application.DoEvents();
         }
 
         public void Wait(int tMilliSeconds)
