@@ -15,7 +15,7 @@ namespace WordFlash_2008_Mobile
     {
         private void StartHangman()
         {
-            SortWordList();
+            if (TotalDicIndex > 0) SortWordList();
             ClearHangman();
 
             progBarHangLife.Value = 0;

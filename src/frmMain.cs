@@ -362,7 +362,7 @@ namespace WordFlash_2008_Mobile
 
         private void StartQATest()
         {
-            SortWordList();
+            if (TotalDicIndex > 0) SortWordList();
             ClearQA();
             progressBarQA.Value = 0;
 
