@@ -445,6 +445,8 @@ namespace WordFlash_2008_Mobile {
             this.tbNoProblems.Name = "tbNoProblems";
             this.tbNoProblems.Size = new System.Drawing.Size(62, 20);
             this.tbNoProblems.TabIndex = 13;
+            this.tbNoProblems.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tbNoProblems_KeyDown);
+            this.tbNoProblems.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbNoProblems_KeyPress);
             // 
             // label2
             // 
