@@ -150,6 +150,23 @@ namespace WordFlash_2008_Mobile.Tests
             Application.DoEvents();
         }
 
+        // Types into a text box, with the key messages a keyboard sends.
+        public void Type(string tName, string tKeys)
+        {
+            TextBox tBox = Get<TextBox>(tName);
+            tBox.Focus();
+            MethodInfo tWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char tKey in tKeys)
+            {
+                foreach (int tMsg in new[] { 0x100, 0x102, 0x101 })   // key down, char, key up
+                {
+                    IntPtr tParam = (IntPtr)(tMsg == 0x102 ? tKey : char.ToUpper(tKey));
+                    tWndProc.Invoke(tBox, new object[] { Message.Create(tBox.Handle, tMsg, tParam, (IntPtr)1) });
+                }
+            }
+            Application.DoEvents();
+        }
+
         public void Wait(int tMilliSeconds)
         {
             DateTime tEnd = DateTime.Now.AddMilliseconds(tMilliSeconds);
