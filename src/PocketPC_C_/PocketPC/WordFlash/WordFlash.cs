@@ -139,6 +139,7 @@ namespace WordFlash_2008_Mobile
                             else
                             {
                                 EnableBtnQA(false);
+                                return;
                             }
                         }
                         else
@@ -173,6 +174,7 @@ namespace WordFlash_2008_Mobile
                             else
                             {
                                 EnableBtnQA(false);
+                                return;
                             }
 
                         }
