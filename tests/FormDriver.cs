@@ -136,16 +136,22 @@ namespace WordFlash_2008_Mobile.Tests
             return tRows;
         }
 
+        // Hands a window message to the control, as the system does for mouse and keyboard input.
+        static void Send(Control tControl, int tMsg, IntPtr tWParam, IntPtr tLParam)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(tControl, new object[] { Message.Create(tControl.Handle, tMsg, tWParam, tLParam) });
+        }
+
         // List tab: double-clicks the header of a row, with the mouse messages a real double-click sends.
         public void DoubleClickRowHeader(int tRow)
         {
             DataGrid tGrid = Get<DataGrid>("dgWordList");
             System.Drawing.Rectangle tCell = tGrid.GetCellBounds(tRow, 0);
             IntPtr tPoint = (IntPtr)(((tCell.Top + tCell.Height / 2) << 16) | (tGrid.RowHeaderWidth / 2));
-            MethodInfo tWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (int tMsg in new[] { 0x201, 0x202, 0x203, 0x202 })   // button down, up, double-click, up
             {
-                tWndProc.Invoke(tGrid, new object[] { Message.Create(tGrid.Handle, tMsg, (IntPtr)(tMsg == 0x202 ? 0 : 1), tPoint) });
+                Send(tGrid, tMsg, (IntPtr)(tMsg == 0x202 ? 0 : 1), tPoint);
             }
             Application.DoEvents();
         }
@@ -155,13 +161,12 @@ namespace WordFlash_2008_Mobile.Tests
         {
             TextBox tBox = Get<TextBox>(tName);
             tBox.Focus();
-            MethodInfo tWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
             foreach (char tKey in tKeys)
             {
                 foreach (int tMsg in new[] { 0x100, 0x102, 0x101 })   // key down, char, key up
                 {
                     IntPtr tParam = (IntPtr)(tMsg == 0x102 ? tKey : char.ToUpper(tKey));
-                    tWndProc.Invoke(tBox, new object[] { Message.Create(tBox.Handle, tMsg, tParam, (IntPtr)1) });
+                    Send(tBox, tMsg, tParam, (IntPtr)1);
                 }
             }
             Application.DoEvents();
