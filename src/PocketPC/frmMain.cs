@@ -168,6 +168,12 @@ namespace WordFlash_2008_Mobile
                 }
             }  // end of for
             
+            if (CurHangmanTotalLife == 0)   // no letter A-Z to guess: the word stays shown until Pass
+            {
+                tbHang_Answer.Text = tCurOutput;
+                return;
+            }
+
             tHundredLife = (Convert.ToInt16((Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife))*200));
           
             tbHang_Answer.Text = tCurOutput;
