@@ -264,7 +264,9 @@ namespace WordFlash_2008_Mobile
 
 			if (tbPauseTime.Text != null)
 			{
-				AutoPauseTime = System.Math.Abs(Convert.ToInt16(tbPauseTime.Text.ToString()));
+				Int16 tPauseTime;
+				Int16.TryParse(tbPauseTime.Text, out tPauseTime);   // 0 when empty, not a number or too large
+				AutoPauseTime = System.Math.Abs(tPauseTime);
 				if (AutoPauseTime <= 0)
 				{
 					AutoPauseTime = 5000;

@@ -423,7 +423,7 @@ namespace WordFlash_2008_Mobile
         {
             if (tbScoreGoal.Text != null)
             {
-                QAScoreGoal = Math.Abs(Convert.ToDouble(tbScoreGoal.Text.ToString()));
+                QAScoreGoal = Double.TryParse(tbScoreGoal.Text, out QAScoreGoal) ? Math.Abs(QAScoreGoal) : -1;   // empty or not a number: reset to 90 below
                 if (QAScoreGoal > 100 || QAScoreGoal < 0)
                 {
                     QAScoreGoal = 90; tbScoreGoal.Text = "90";

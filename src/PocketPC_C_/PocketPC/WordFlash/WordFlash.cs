@@ -421,7 +421,9 @@ namespace WordFlash_2008_Mobile
             else { tbNoProblems.Enabled = true; }
             if (tbNoProblems.Text != null)
             {
-                NoTotalProblems = Math.Abs(Convert.ToInt16(tbNoProblems.Text.ToString()));
+                Int16 tNoProblems;
+                Int16.TryParse(tbNoProblems.Text, out tNoProblems);   // 0 when empty or not a number
+                NoTotalProblems = Math.Abs(tNoProblems);
                 
                 if (NoTotalProblems > TotalDicIndex || NoTotalProblems <= 0) 
                 { NoTotalProblems = TotalDicIndex;
