@@ -30,6 +30,7 @@ namespace WordFlash_2008_Mobile
 
         public int CurFCIndex;
         public int RandIndex;
+        public Random RandGenerator = new Random();   // one generator, so numbers drawn in quick succession differ
 
         public bool ShowFCWMeaning1;
         public bool ShowFCWMeaning2;
@@ -556,7 +557,7 @@ namespace WordFlash_2008_Mobile
             Thread.Sleep(1);
             int Bound;
 
-            Random typeRandom = new Random();
+            Random typeRandom = RandGenerator;
             Bound = typeRandom.Next(0, tNoExample);// Mark order
             ExampleRandOrder = Bound;
             Bound = typeRandom.Next(0, tTotalTest);// Mark index

@@ -356,8 +356,7 @@ namespace WordFlash_2008_Mobile
         private Int32 GenerateRandomTest(int tTotalTest)
         {
             System.Threading.Thread.Sleep(1);
-            Random TRan = new Random();
-            return (Convert.ToInt16(tTotalTest * TRan.NextDouble()));
+            return RandGenerator.Next(tTotalTest + 1);
         }
 
         private void frmMain_Load(object sender, EventArgs e)
