@@ -294,6 +294,7 @@ namespace WordFlash_2008_Mobile
         // Open WordFlash format word collection
         private void btn_Open_Click(object sender, EventArgs e)
         {
+            Dictionary<string, WordContent> tOldWordDic = WordDic;   // kept when the file fails to read
             try
             {
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
@@ -343,6 +344,7 @@ namespace WordFlash_2008_Mobile
             }
             catch (Exception)
             {
+                WordDic = tOldWordDic;
                 MessageBox.Show("Load proper file format.");
             }
         }

@@ -48,9 +48,13 @@ namespace WordFlash_2008_Mobile.Tests
         {
             using (FormDriver d = new FormDriver())
             {
-                d.Open(d.WriteFile("bad.wfh", "pear|pair|a fruit"));
+                d.Import(FormDriver.Words);
+                d.Open(d.WriteFile("bad.wfh", "pear|pair|a fruit|A ripe pear.|2|1|5", "oak|ohk|a tree"));
                 Assert.Equal("Load proper file format.", d.Shown.Single());
                 Assert.False(d.Get<Button>("btn_Replace").Enabled);
+                d.Tab(0);
+                Assert.Equal("6 words.", d.Text("lblWordCount"));
+                Assert.StartsWith("apple|", d.Grid()[0]);
             }
         }
 

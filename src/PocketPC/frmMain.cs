@@ -326,6 +326,7 @@ namespace WordFlash_2008_Mobile
     {
         string tReadLine;
         string[] wArr6;
+        Dictionary<string,WordContent> tOldWordDic = WordDic;  // kept when the file fails to read
         
         try 
         {
@@ -399,6 +400,7 @@ namespace WordFlash_2008_Mobile
         }
         catch (Exception)
         {
+            WordDic = tOldWordDic;
             MessageBox.Show("Import proper file format.");
         }
     }
