@@ -143,11 +143,11 @@ namespace WordFlash_2008_Mobile.Tests
                 .Invoke(tControl, new object[] { Message.Create(tControl.Handle, tMsg, tWParam, tLParam) });
         }
 
-        // List tab: double-clicks the header of a row, with the mouse messages a real double-click sends.
+        // List tab: double-clicks the header of a row (the grid, while it has none), with the mouse messages a real double-click sends.
         public void DoubleClickRowHeader(int tRow)
         {
             DataGrid tGrid = Get<DataGrid>("dgWordList");
-            System.Drawing.Rectangle tCell = tGrid.GetCellBounds(tRow, 0);
+            System.Drawing.Rectangle tCell = tGrid.DataSource == null ? tGrid.ClientRectangle : tGrid.GetCellBounds(tRow, 0);
             IntPtr tPoint = (IntPtr)(((tCell.Top + tCell.Height / 2) << 16) | (tGrid.RowHeaderWidth / 2));
             foreach (int tMsg in new[] { 0x201, 0x202, 0x203, 0x202 })   // button down, up, double-click, up
             {

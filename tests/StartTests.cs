@@ -7,7 +7,7 @@ namespace WordFlash_2008_Mobile.Tests
     public class StartTests
     {
         [Fact]
-        public void StartShowsSixTabsAndInfoMenu()
+        public void StartShowsSixTabsInfoMenuAndAnEmptyList()
         {
             using (FormDriver d = new FormDriver())
             {
@@ -16,6 +16,8 @@ namespace WordFlash_2008_Mobile.Tests
                     d.Get<TabControl>("tabControlMain").TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.Equal("Info.(&I)", d.Form.Menu.MenuItems[0].Text);
                 Assert.Equal("About(&A)", d.Form.Menu.MenuItems[0].MenuItems[0].Text);
+                d.DoubleClickRowHeader(0);
+                Assert.Equal("", d.Text("tbSelectedWord"));
             }
         }
 

@@ -433,6 +433,7 @@ namespace WordFlash_2008_Mobile
 
         private void dgWordList_DoubleClick(object sender, EventArgs e) // sending values of clicked cells to selected window
         {
+            if (dgWordList.CurrentRowIndex < 0) return;   // no word on the list yet
             dgWordList.Select(dgWordList.CurrentRowIndex);
             tbSelectedWord.Text = dgWordList[dgWordList.CurrentRowIndex, 0].ToString();
             tbSelectedSound.Text = dgWordList[dgWordList.CurrentRowIndex, 1].ToString();
