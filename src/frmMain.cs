@@ -556,7 +556,6 @@ namespace WordFlash_2008_Mobile
 
         private int GenerateRandBoundEx(int tNoExample, int tTotalTest)
         {
-            Thread.Sleep(1);
             int Bound;
 
             Random typeRandom = RandGenerator;

@@ -355,7 +355,6 @@ namespace WordFlash_2008_Mobile
 
         private Int32 GenerateRandomTest(int tTotalTest)
         {
-            System.Threading.Thread.Sleep(1);
             return RandGenerator.Next(tTotalTest + 1);
         }
 
