@@ -341,7 +341,7 @@ namespace WordFlash_2008_Mobile
                 
                 OPFile = dlg.FileName;
                               FileInfo OPFileInfo = new FileInfo(OPFile);
-                              tbWordDBPath.Text = OPFileInfo.FullName.ToString();
+                              tbWordDBPath.Text = OPFileInfo.FullName;
 
                               int tCount2 = 0;
                 using (StreamReader sr = new StreamReader(OPFile))
@@ -352,33 +352,33 @@ namespace WordFlash_2008_Mobile
                                      wArr6 = tReadLine.Split(new Char [] {'|'});
                                      if (wArr6.Length >= 4)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1].ToString(), wArr6[2].ToString(), wArr6[3].ToString(), 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0].ToString()) == false)
-                                             WordDic.Add(wArr6[0].ToString(), tNewWord);
+                                         WordContent tNewWord = new WordContent(wArr6[1], wArr6[2], wArr6[3], 0, 0, tCount2);
+                                         if (WordDic.ContainsKey(wArr6[0]) == false)
+                                             WordDic.Add(wArr6[0], tNewWord);
                                        
 
                                      }
                                      else if (wArr6.Length == 3)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1].ToString(), wArr6[2].ToString(), "", 0, 0, tCount2);
+                                         WordContent tNewWord = new WordContent(wArr6[1], wArr6[2], "", 0, 0, tCount2);
                                          
-                                         if (WordDic.ContainsKey(wArr6[0].ToString()) == false)
-                                             WordDic.Add(wArr6[0].ToString(), tNewWord);
+                                         if (WordDic.ContainsKey(wArr6[0]) == false)
+                                             WordDic.Add(wArr6[0], tNewWord);
                                        
 
                                      }
                                   else if (wArr6.Length == 2)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1].ToString(), "", "", 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0].ToString()) == false)
-                                             WordDic.Add(wArr6[0].ToString(), tNewWord);
+                                         WordContent tNewWord = new WordContent(wArr6[1], "", "", 0, 0, tCount2);
+                                         if (WordDic.ContainsKey(wArr6[0]) == false)
+                                             WordDic.Add(wArr6[0], tNewWord);
                                          
                                      }
                                      else if (wArr6.Length == 1)
                                      {
                                          WordContent tNewWord = new WordContent("", "", "", 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0].ToString()) == false)
-                                             WordDic.Add(wArr6[0].ToString(), tNewWord);
+                                         if (WordDic.ContainsKey(wArr6[0]) == false)
+                                             WordDic.Add(wArr6[0], tNewWord);
                                         
                                      }
                                      tCount2++;

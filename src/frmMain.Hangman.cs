@@ -130,7 +130,7 @@ namespace WordFlash_2008_Mobile
 				saveFileDialog1.FilterIndex = 0;
 				if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					string testStr = saveFileDialog1.FileName.ToString();
+					string testStr = saveFileDialog1.FileName;
 					string[] testEnd = testStr.Split('.');
 
 					if (testEnd.Length > 1 && testEnd[testEnd.Length - 1] == @"wfh")

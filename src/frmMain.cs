@@ -257,9 +257,9 @@ namespace WordFlash_2008_Mobile
                 {
                     DRWordList = DTWordList.NewRow();
                     DRWordList["Word"] = key;
-                    DRWordList["Sound"] = pair.Value.wSound.ToString();
-                    DRWordList["Meaning"] = pair.Value.wMeaning.ToString();
-                    DRWordList["Sentence"] = pair.Value.wSentence.ToString();
+                    DRWordList["Sound"] = pair.Value.wSound;
+                    DRWordList["Meaning"] = pair.Value.wMeaning;
+                    DRWordList["Sentence"] = pair.Value.wSentence;
 
                     // Modify to string to support xml save, 0411
                     DRWordList["Right"] = pair.Value.wRight.ToString();
@@ -306,7 +306,7 @@ namespace WordFlash_2008_Mobile
                     WordDic = new Dictionary<string, WordContent>();
                     OPFile = openFileDialog1.FileName;
                     System.IO.FileInfo fl = new System.IO.FileInfo(OPFile);
-                    tbWordDBPath.Text = fl.FullName.ToString();
+                    tbWordDBPath.Text = fl.FullName;
                     int tdicIndex = 0;
                     using (StreamReader sr = new StreamReader(OPFile))
                     {
@@ -315,16 +315,16 @@ namespace WordFlash_2008_Mobile
                         while ((ReadLineBuffer = sr.ReadLine()) != null)
                         {
                             strArray = ReadLineBuffer.Split('|');
-                            tWordBlock = new WordContent(strArray[1].ToString(),
-                                strArray[2].ToString(),
-                                strArray[3].ToString(),
-                                Convert.ToInt16(strArray[4].ToString()),
-                                Convert.ToInt16(strArray[5].ToString()),
-                                Convert.ToInt16(strArray[6].ToString())
+                            tWordBlock = new WordContent(strArray[1],
+                                strArray[2],
+                                strArray[3],
+                                Convert.ToInt16(strArray[4]),
+                                Convert.ToInt16(strArray[5]),
+                                Convert.ToInt16(strArray[6])
                                 );
-                            if (WordDic.ContainsKey(strArray[0].ToString()) == false)
+                            if (WordDic.ContainsKey(strArray[0]) == false)
                             {
-                                WordDic.Add(strArray[0].ToString(), tWordBlock);
+                                WordDic.Add(strArray[0], tWordBlock);
                             }
                             tdicIndex++;
                         }
