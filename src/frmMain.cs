@@ -442,21 +442,21 @@ namespace WordFlash_2008_Mobile
                 tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                     dgWordList[tQIndex, 0].ToString() + " [" +
                     dgWordList[tQIndex, 1].ToString() + "]";
-                tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 2].ToString();
-                tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 2].ToString();
-                tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 2].ToString();
-                tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 2].ToString();
-                tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 2].ToString();
+                tbQA_Answer1.Text = dgWordList[QAWord[0], 2].ToString();
+                tbQA_Answer2.Text = dgWordList[QAWord[1], 2].ToString();
+                tbQA_Answer3.Text = dgWordList[QAWord[2], 2].ToString();
+                tbQA_Answer4.Text = dgWordList[QAWord[3], 2].ToString();
+                tbQA_Answer5.Text = dgWordList[QAWord[4], 2].ToString();
             }
             else
             {
                 tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                     dgWordList[tQIndex, 2].ToString();
-                tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 0].ToString();
-                tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 0].ToString();
-                tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 0].ToString();
-                tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 0].ToString();
-                tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 0].ToString();
+                tbQA_Answer1.Text = dgWordList[QAWord[0], 0].ToString();
+                tbQA_Answer2.Text = dgWordList[QAWord[1], 0].ToString();
+                tbQA_Answer3.Text = dgWordList[QAWord[2], 0].ToString();
+                tbQA_Answer4.Text = dgWordList[QAWord[3], 0].ToString();
+                tbQA_Answer5.Text = dgWordList[QAWord[4], 0].ToString();
             }
             progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
         }
@@ -472,21 +472,21 @@ namespace WordFlash_2008_Mobile
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                         dgWordList[RandIndex, 0].ToString() + " [" +
                         dgWordList[RandIndex, 1].ToString() + "]";
-                    tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 2].ToString();
-                    tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 2].ToString();
-                    tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 2].ToString();
-                    tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 2].ToString();
-                    tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 2].ToString();
+                    tbQA_Answer1.Text = dgWordList[QAWord[0], 2].ToString();
+                    tbQA_Answer2.Text = dgWordList[QAWord[1], 2].ToString();
+                    tbQA_Answer3.Text = dgWordList[QAWord[2], 2].ToString();
+                    tbQA_Answer4.Text = dgWordList[QAWord[3], 2].ToString();
+                    tbQA_Answer5.Text = dgWordList[QAWord[4], 2].ToString();
                 }
                 else
                 {
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                         dgWordList[RandIndex, 2].ToString();
-                    tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 0].ToString();
-                    tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 0].ToString();
-                    tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 0].ToString();
-                    tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 0].ToString();
-                    tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 0].ToString();
+                    tbQA_Answer1.Text = dgWordList[QAWord[0], 0].ToString();
+                    tbQA_Answer2.Text = dgWordList[QAWord[1], 0].ToString();
+                    tbQA_Answer3.Text = dgWordList[QAWord[2], 0].ToString();
+                    tbQA_Answer4.Text = dgWordList[QAWord[3], 0].ToString();
+                    tbQA_Answer5.Text = dgWordList[QAWord[4], 0].ToString();
                 }
             }
             else
@@ -497,21 +497,21 @@ namespace WordFlash_2008_Mobile
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                         dgWordList[tQIndex, 0].ToString() + " [" +
                         dgWordList[tQIndex, 1].ToString() + "]";
-                    tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 2].ToString();
-                    tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 2].ToString();
-                    tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 2].ToString();
-                    tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 2].ToString();
-                    tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 2].ToString();
+                    tbQA_Answer1.Text = dgWordList[QAWord[0], 2].ToString();
+                    tbQA_Answer2.Text = dgWordList[QAWord[1], 2].ToString();
+                    tbQA_Answer3.Text = dgWordList[QAWord[2], 2].ToString();
+                    tbQA_Answer4.Text = dgWordList[QAWord[3], 2].ToString();
+                    tbQA_Answer5.Text = dgWordList[QAWord[4], 2].ToString();
                 }
                 else
                 {
                     tbQA_Question.Text = "Q-" + (tQIndex + 1) + ": " +
                         dgWordList[tQIndex, 2].ToString();
-                    tbQA_Answer1.Text = dgWordList[Convert.ToInt16(QAWord[0].ToString()), 0].ToString();
-                    tbQA_Answer2.Text = dgWordList[Convert.ToInt16(QAWord[1].ToString()), 0].ToString();
-                    tbQA_Answer3.Text = dgWordList[Convert.ToInt16(QAWord[2].ToString()), 0].ToString();
-                    tbQA_Answer4.Text = dgWordList[Convert.ToInt16(QAWord[3].ToString()), 0].ToString();
-                    tbQA_Answer5.Text = dgWordList[Convert.ToInt16(QAWord[4].ToString()), 0].ToString();
+                    tbQA_Answer1.Text = dgWordList[QAWord[0], 0].ToString();
+                    tbQA_Answer2.Text = dgWordList[QAWord[1], 0].ToString();
+                    tbQA_Answer3.Text = dgWordList[QAWord[2], 0].ToString();
+                    tbQA_Answer4.Text = dgWordList[QAWord[3], 0].ToString();
+                    tbQA_Answer5.Text = dgWordList[QAWord[4], 0].ToString();
                 }
             }
             progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
