@@ -324,7 +324,6 @@ namespace WordFlash_2008_Mobile
     
     private void btn_Import_Click(object sender, System.EventArgs e)
     {
-        string tReadLine;
         string[] wArr6;
         Dictionary<string,WordContent> tOldWordDic = WordDic;  // kept when the file fails to read
         
@@ -348,8 +347,7 @@ namespace WordFlash_2008_Mobile
                 {
                                   while ((ReadLineBuffer = sr.ReadLine()) != null) 
                                   {
-                                  tReadLine = ReadLineBuffer;
-                                     wArr6 = tReadLine.Split(new Char [] {'|'});
+                                     wArr6 = ReadLineBuffer.Split(new Char [] {'|'});
                                      if (wArr6.Length >= 4)
                                      {
                                          WordContent tNewWord = new WordContent(wArr6[1], wArr6[2], wArr6[3], 0, 0, tCount2);

@@ -556,13 +556,8 @@ namespace WordFlash_2008_Mobile
 
         private int GenerateRandBoundEx(int tNoExample, int tTotalTest)
         {
-            int Bound;
-
-            Random typeRandom = RandGenerator;
-            Bound = typeRandom.Next(0, tNoExample);// Mark order
-            ExampleRandOrder = Bound;
-            Bound = typeRandom.Next(0, tTotalTest);// Mark index
-            return Bound;
+            ExampleRandOrder = RandGenerator.Next(0, tNoExample);// Mark order
+            return RandGenerator.Next(0, tTotalTest);// Mark index
         }
         private int GenerateRandExample(int tNoExample, int tTotalTest)
         {
