@@ -174,7 +174,7 @@ namespace WordFlash_2008_Mobile
                 return;
             }
 
-            tHundredLife = (Convert.ToInt16((Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife))*200));
+            tHundredLife = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * 200);
           
             tbHang_Answer.Text = tCurOutput;
             if (tHundredLife > 0) 
@@ -266,7 +266,7 @@ namespace WordFlash_2008_Mobile
   while (AfterWards >= ThisMoment)
   {
     Application.DoEvents();
-    ThisMoment = System.DateTime.Now;;
+    ThisMoment = System.DateTime.Now;
   }
   return;
 }
