@@ -324,7 +324,7 @@ namespace WordFlash_2008_Mobile
     
     private void btn_Import_Click(object sender, System.EventArgs e)
     {
-        string[] wArr6;
+        string[] wFields;
         Dictionary<string,WordContent> tOldWordDic = WordDic;  // kept when the file fails to read
         
         try 
@@ -342,49 +342,49 @@ namespace WordFlash_2008_Mobile
                               FileInfo OPFileInfo = new FileInfo(OPFile);
                               tbWordDBPath.Text = OPFileInfo.FullName;
 
-                              int tCount2 = 0;
+                              int tLineCount = 0;
                 using (StreamReader sr = new StreamReader(OPFile))
                 {
                                   while ((ReadLineBuffer = sr.ReadLine()) != null) 
                                   {
-                                     wArr6 = ReadLineBuffer.Split(new Char [] {'|'});
-                                     if (wArr6.Length >= 4)
+                                     wFields = ReadLineBuffer.Split(new Char [] {'|'});
+                                     if (wFields.Length >= 4)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1], wArr6[2], wArr6[3], 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0]) == false)
-                                             WordDic.Add(wArr6[0], tNewWord);
+                                         WordContent tNewWord = new WordContent(wFields[1], wFields[2], wFields[3], 0, 0, tLineCount);
+                                         if (WordDic.ContainsKey(wFields[0]) == false)
+                                             WordDic.Add(wFields[0], tNewWord);
                                        
 
                                      }
-                                     else if (wArr6.Length == 3)
+                                     else if (wFields.Length == 3)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1], wArr6[2], "", 0, 0, tCount2);
+                                         WordContent tNewWord = new WordContent(wFields[1], wFields[2], "", 0, 0, tLineCount);
                                          
-                                         if (WordDic.ContainsKey(wArr6[0]) == false)
-                                             WordDic.Add(wArr6[0], tNewWord);
+                                         if (WordDic.ContainsKey(wFields[0]) == false)
+                                             WordDic.Add(wFields[0], tNewWord);
                                        
 
                                      }
-                                  else if (wArr6.Length == 2)
+                                  else if (wFields.Length == 2)
                                      {
-                                         WordContent tNewWord = new WordContent(wArr6[1], "", "", 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0]) == false)
-                                             WordDic.Add(wArr6[0], tNewWord);
+                                         WordContent tNewWord = new WordContent(wFields[1], "", "", 0, 0, tLineCount);
+                                         if (WordDic.ContainsKey(wFields[0]) == false)
+                                             WordDic.Add(wFields[0], tNewWord);
                                          
                                      }
-                                     else if (wArr6.Length == 1)
+                                     else if (wFields.Length == 1)
                                      {
-                                         WordContent tNewWord = new WordContent("", "", "", 0, 0, tCount2);
-                                         if (WordDic.ContainsKey(wArr6[0]) == false)
-                                             WordDic.Add(wArr6[0], tNewWord);
+                                         WordContent tNewWord = new WordContent("", "", "", 0, 0, tLineCount);
+                                         if (WordDic.ContainsKey(wFields[0]) == false)
+                                             WordDic.Add(wFields[0], tNewWord);
                                         
                                      }
-                                     tCount2++;
+                                     tLineCount++;
 
                                   } // end of while
                                   
                                   MaxDBIndex = 0;  
-                                  TotalDicIndex = tCount2;
+                                  TotalDicIndex = tLineCount;
                                   NoTotalProblems = TotalDicIndex; 
                 }
                               SVFile = "";
