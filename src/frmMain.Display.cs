@@ -174,7 +174,7 @@ namespace WordFlash_2008_Mobile
                 return;
             }
 
-            tHundredLife = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * 200);
+            tHundredLife = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * progBarHangLife.Maximum);
           
             tbHang_Answer.Text = tCurOutput;
             if (tHundredLife > 0) 

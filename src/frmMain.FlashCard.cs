@@ -514,7 +514,7 @@ namespace WordFlash_2008_Mobile
                 tbFCMeaning.Text = dgWordList[tCurIndex, 2].ToString();
                 tbFCSentence.Text = dgWordList[tCurIndex, 3].ToString();
             }
-            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
+            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * progressBarFC.Maximum);
         }
 
         private void ShowWordFCWordFirst(int tCurIndex, bool tForward)
@@ -549,7 +549,7 @@ namespace WordFlash_2008_Mobile
                     tbFCSentence.Text = dgWordList[tCurIndex, 3].ToString();
                 }
             }
-            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
+            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * progressBarFC.Maximum);
             if (ShowFCMWord1 && ShowFCMWord2)
             {
                 if (rbRandomOrder.Checked)
@@ -594,7 +594,7 @@ namespace WordFlash_2008_Mobile
                     tbFCSentence.Text = dgWordList[tCurIndex, 3].ToString();
                 }
             }
-            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
+            progressBarFC.Value = Convert.ToInt16(Convert.ToDouble(tCurIndex + 1) / Convert.ToDouble(NoTotalProblems) * progressBarFC.Maximum);
             if (ShowFCWMeaning1 && ShowFCWMeaning2)
             {
                 if (rbRandomOrder.Checked)

@@ -88,7 +88,7 @@ namespace WordFlash_2008_Mobile
                 }
             }
 
-            progressBarHang.Value = Convert.ToInt16((double)(tQIndex + 1) / NoTotalProblems * 200);
+            progressBarHang.Value = Convert.ToInt16((double)(tQIndex + 1) / NoTotalProblems * progressBarHang.Maximum);
             if (tForward)
                 CurQAIndex++;
             else

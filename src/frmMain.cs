@@ -458,7 +458,7 @@ namespace WordFlash_2008_Mobile
                 tbQA_Answer4.Text = dgWordList[QAWord[3], 0].ToString();
                 tbQA_Answer5.Text = dgWordList[QAWord[4], 0].ToString();
             }
-            progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
+            progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * progressBarQA.Maximum);
         }
 
         private void ShowQANextTest(int tQIndex, bool WordFirst, bool tForward)
@@ -514,7 +514,7 @@ namespace WordFlash_2008_Mobile
                     tbQA_Answer5.Text = dgWordList[QAWord[4], 0].ToString();
                 }
             }
-            progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * 200);
+            progressBarQA.Value = Convert.ToInt16(Convert.ToDouble(tQIndex + 1) / Convert.ToDouble(NoTotalProblems) * progressBarQA.Maximum);
 
             if (tForward == true)
             {
