@@ -149,7 +149,7 @@ namespace WordFlash_2008_Mobile
         private void DisplayCurrentHangman()
         {
             string tCurOutput="";
-            int tHundredLife;
+            int tLifeBarValue;
             
             CurHangmanMark = 0;
             
@@ -174,12 +174,12 @@ namespace WordFlash_2008_Mobile
                 return;
             }
 
-            tHundredLife = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * progBarHangLife.Maximum);
+            tLifeBarValue = Convert.ToInt16(Convert.ToDouble(CurHangmanTotalLife - CurHangmanMiss) / Convert.ToDouble(CurHangmanTotalLife) * progBarHangLife.Maximum);
           
             tbHang_Answer.Text = tCurOutput;
-            if (tHundredLife > 0) 
+            if (tLifeBarValue > 0) 
             {
-                progBarHangLife.Value = tHundredLife;
+                progBarHangLife.Value = tLifeBarValue;
                 if (CurHangmanMark == 0)
                 {
                     CheckHangmanAnswer(true);                     
